@@ -1,0 +1,6 @@
+using UnityEngine;
+using Holoville.HOTween.Core.Easing;
+
+public class HoTweenObject : MonoBehaviour {
+    public EaseType type;
+}

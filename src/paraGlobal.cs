@@ -1,0 +1,3 @@
+public static class paraGlobal {
+    public static bool EnableParticle = true;
+}
